@@ -1,6 +1,11 @@
 using UnityEngine;
 
 public partial class MovingShadows : MonoBehaviour {
+    public float windSpeedX;
+    public float windSpeedZ;
+    private Vector3 initPos;
+    private float lightCookieSize;
+
     // Start is called before the first frame update
     void Start() {
         initPos = transform.position;
