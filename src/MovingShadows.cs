@@ -17,9 +17,9 @@ public partial class MovingShadows : MonoBehaviour {
         // Wrap is checked before this frame's move, so the light can sit up to one frame's drift
         // past the bound before snapping back.
         Vector3 pos = transform.position;
-        float x = Mathf.Abs(pos.x);
-        float z = Mathf.Abs(pos.z);
-        // Bounds compare magnitudes, e.g. initPos.x -3 with cookie size 10 wraps once |x| reaches
+        float x = Mathf.Abs(pos.x - initPos.x) + Mathf.Abs(initPos.x);
+        float z = Mathf.Abs(pos.z - initPos.z) + Mathf.Abs(initPos.z);
+        // Bounds add |initPos| to the travel, e.g. initPos.x -3 with cookie size 10 wraps once x reaches
         // 13.
         float unitX = Mathf.Abs(initPos.x) + lightCookieSize;
         float unitZ = Mathf.Abs(initPos.z) + lightCookieSize;

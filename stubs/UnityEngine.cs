@@ -28,11 +28,11 @@ public class Transform {
 }
 
 public class MonoBehaviour {
-    public Transform transform = new Transform();
-    public List<object> components = new List<object>();
+    public Transform transform = new();
+    public List<object> components = new();
     public T GetComponent<T>() => (T)components.Find(c => c is T);
     public void SendMessage(string methodName) {
-        GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+        GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
     }
 }
 
